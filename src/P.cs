@@ -1,0 +1,2 @@
+namespace Microsoft.Pc.Domains {
+}
