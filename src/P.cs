@@ -1,2 +1,4 @@
 namespace Microsoft.Pc.Domains {
 }
+namespace Microsoft.Pc.TypeChecker.AST.Declarations {
+}
