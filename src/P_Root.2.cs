@@ -777,5 +777,1032 @@ namespace Microsoft.Pc.Domains
             /// <summary>The function symbol of the ground term AssertMaxInstances</summary>
             public override object Symbol { get { return "AssertMaxInstances";}}
         }
+        /// <summary>C# representation of ground term Name from domain P_Root</summary>
+        public class Name : GroundTerm, 
+            Expr, ExprsExt, IArgType_Announce__0, IArgType_Assert__0, IArgType_BinApp__1, IArgType_BinApp__2, IArgType_BinStmt__1, IArgType_BinStmt__3, IArgType_Cast__0, IArgType_Convert__0, IArgType_Exprs__1, IArgType_Field__0, IArgType_Ite__0, IArgType_NamedExprs__1, IArgType_Raise__0, IArgType_Return__0, IArgType_Send__0, IArgType_Send__1, IArgType_UnApp__1, IArgType_While__0, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Typeable
+        {
+            /// <summary>C# version of argument position 0 of Name</summary>
+            IArgType_Name__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of Name</summary>
+            public IArgType_Name__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Name</summary>
+            IArgType_Name__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of Name</summary>
+            public IArgType_Name__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of Name with field name name</summary>
+            public IArgType_Name__0 name {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Name with field name id</summary>
+            public IArgType_Name__1 id {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term Name</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term Name</summary>
+            public override object Symbol { get { return "Name";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term Name</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // Name has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term NmdTupType from domain P_Root</summary>
+        public class NmdTupType : GroundTerm, 
+            IArgType_AnonFunDecl__4, IArgType_NmdTupType__1, IArgType_Cast__1, IArgType_Convert__1, IArgType_Default__0, IArgType_EventDecl__2, IArgType_FunDecl__3, IArgType_FunProtoDecl__2, IArgType_InterfaceDecl__2, IArgType_InterfaceDef__2, IArgType_MachineProtoDecl__1, IArgType_MapType__0, IArgType_MapType__1, IArgType_NmdTupTypeField__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_TypeDef__1, IArgType_VarDecl__2, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, TypeExpr
+        {
+            /// <summary>C# version of argument position 0 of NmdTupType</summary>
+            IArgType_NmdTupType__0 _0_val = new P_Root.NmdTupTypeField();
+            /// <summary>C# version of argument position 0 of NmdTupType</summary>
+            public IArgType_NmdTupType__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of NmdTupType</summary>
+            IArgType_NmdTupType__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of NmdTupType</summary>
+            public IArgType_NmdTupType__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of NmdTupType with field name hd</summary>
+            public IArgType_NmdTupType__0 hd {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of NmdTupType with field name tl</summary>
+            public IArgType_NmdTupType__1 tl {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term NmdTupType</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term NmdTupType</summary>
+            public override object Symbol { get { return "NmdTupType";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term NmdTupType</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // NmdTupType has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term NmdTupTypeField from domain P_Root</summary>
+        public class NmdTupTypeField : GroundTerm, 
+            IArgType_NmdTupType__0, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of NmdTupTypeField</summary>
+            IArgType_NmdTupTypeField__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of NmdTupTypeField</summary>
+            public IArgType_NmdTupTypeField__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of NmdTupTypeField</summary>
+            IArgType_NmdTupTypeField__1 _1_val = new P_Root.AnyType();
+            /// <summary>C# version of argument position 1 of NmdTupTypeField</summary>
+            public IArgType_NmdTupTypeField__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of NmdTupTypeField with field name name</summary>
+            public IArgType_NmdTupTypeField__0 name {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of NmdTupTypeField with field name type</summary>
+            public IArgType_NmdTupTypeField__1 type {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term NmdTupTypeField</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term NmdTupTypeField</summary>
+            public override object Symbol { get { return "NmdTupTypeField";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term NmdTupTypeField</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // NmdTupTypeField has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term NulStmt from domain P_Root</summary>
+        public class NulStmt : GroundTerm, 
+            IArgType_AnonFunDecl__3, IArgType_FunDecl__5, IArgType_Ite__1, IArgType_Ite__2, IArgType_Seq__0, IArgType_Seq__1, IArgType_While__1, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Stmt, Typeable
+        {
+            /// <summary>C# version of argument position 0 of NulStmt</summary>
+            IArgType_NulStmt__0 _0_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 0 of NulStmt</summary>
+            public IArgType_NulStmt__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of NulStmt with field name id</summary>
+            public IArgType_NulStmt__0 id {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term NulStmt</summary>
+            public override int Arity { get { return 1;}}
+
+            /// <summary>The function symbol of the ground term NulStmt</summary>
+            public override object Symbol { get { return "NulStmt";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term NulStmt</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            // NulStmt has Arity 1, so only index 0 is valid.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term Send from domain P_Root</summary>
+        public class Send : GroundTerm, 
+            IArgType_AnonFunDecl__3, IArgType_FunDecl__5, IArgType_Ite__1, IArgType_Ite__2, IArgType_Seq__0, IArgType_Seq__1, IArgType_While__1, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Stmt, Typeable
+        {
+            /// <summary>C# version of argument position 0 of Send</summary>
+            IArgType_Send__0 _0_val = new P_Root.Name();
+            /// <summary>C# version of argument position 0 of Send</summary>
+            public IArgType_Send__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Send</summary>
+            IArgType_Send__1 _1_val = new P_Root.Name();
+            /// <summary>C# version of argument position 1 of Send</summary>
+            public IArgType_Send__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of Send</summary>
+            IArgType_Send__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of Send</summary>
+            public IArgType_Send__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of Send</summary>
+            IArgType_Send__3 _3_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 3 of Send</summary>
+            public IArgType_Send__3 _3 {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of Send with field name dest</summary>
+            public IArgType_Send__0 dest {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Send with field name ev</summary>
+            public IArgType_Send__1 ev {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of Send with field name args</summary>
+            public IArgType_Send__2 args {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of Send with field name id</summary>
+            public IArgType_Send__3 id {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term Send</summary>
+            public override int Arity { get { return 4;}}
+
+            /// <summary>The function symbol of the ground term Send</summary>
+            public override object Symbol { get { return "Send";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term Send</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            case 3: return _3_val;
+                            // Send has Arity 4, so valid indexes are 0 to 3.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term Seq from domain P_Root</summary>
+        public class Seq : GroundTerm, 
+            IArgType_AnonFunDecl__3, IArgType_FunDecl__5, IArgType_Ite__1, IArgType_Ite__2, IArgType_Seq__0, IArgType_Seq__1, IArgType_While__1, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Stmt, Typeable
+        {
+            /// <summary>C# version of argument position 0 of Seq</summary>
+            IArgType_Seq__0 _0_val = new P_Root.NulStmt();
+            /// <summary>C# version of argument position 0 of Seq</summary>
+            public IArgType_Seq__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Seq</summary>
+            IArgType_Seq__1 _1_val = new P_Root.NulStmt();
+            /// <summary>C# version of argument position 1 of Seq</summary>
+            public IArgType_Seq__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of Seq</summary>
+            IArgType_Seq__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of Seq</summary>
+            public IArgType_Seq__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of Seq with field name s1</summary>
+            public IArgType_Seq__0 s1 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Seq with field name s2</summary>
+            public IArgType_Seq__1 s2 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of Seq with field name id</summary>
+            public IArgType_Seq__2 id {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term Seq</summary>
+            public override int Arity { get { return 3;}}
+
+            /// <summary>The function symbol of the ground term Seq</summary>
+            public override object Symbol { get { return "Seq";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term Seq</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            // Seq has Arity 3, so valid indexes are 0 to 2.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term SeqType from domain P_Root</summary>
+        public class SeqType : GroundTerm, 
+            IArgType_Cast__1, IArgType_Convert__1, IArgType_Default__0, IArgType_EventDecl__2, IArgType_FunDecl__3, IArgType_FunProtoDecl__2, IArgType_InterfaceDecl__2, IArgType_InterfaceDef__2, IArgType_MachineProtoDecl__1, IArgType_MapType__0, IArgType_MapType__1, IArgType_NmdTupTypeField__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_TypeDef__1, IArgType_VarDecl__2, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, TypeExpr
+        {
+            /// <summary>C# version of argument position 0 of SeqType</summary>
+            IArgType_SeqType__0 _0_val = new P_Root.AnyType();
+            /// <summary>C# version of argument position 0 of SeqType</summary>
+            public IArgType_SeqType__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of SeqType with field name x</summary>
+            public IArgType_SeqType__0 x {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term SeqType</summary>
+            public override int Arity { get { return 1;}}
+
+            /// <summary>The function symbol of the ground term SeqType</summary>
+            public override object Symbol { get { return "SeqType";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term SeqType</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            // SeqType has Arity 1, so only index 0 is valid.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term StateDecl from domain P_Root</summary>
+        public class StateDecl : GroundTerm, 
+            P.Any, P.Data, PData.Any, PData.Data, PDecl, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of StateDecl</summary>
+            IArgType_StateDecl__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of StateDecl</summary>
+            public IArgType_StateDecl__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of StateDecl</summary>
+            IArgType_StateDecl__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of StateDecl</summary>
+            public IArgType_StateDecl__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of StateDecl</summary>
+            IArgType_StateDecl__2 _2_val = new P_Root.AnonFunDecl();
+            /// <summary>C# version of argument position 2 of StateDecl</summary>
+            public IArgType_StateDecl__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of StateDecl</summary>
+            IArgType_StateDecl__3 _3_val = new P_Root.AnonFunDecl();
+            /// <summary>C# version of argument position 3 of StateDecl</summary>
+            public IArgType_StateDecl__3 _3 {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 4 of StateDecl</summary>
+            IArgType_StateDecl__4 _4_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 4 of StateDecl</summary>
+            public IArgType_StateDecl__4 _4 {
+                get { return Get(() => _4_val); }
+                set { Set(() => { _4_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 5 of StateDecl</summary>
+            IArgType_StateDecl__5 _5_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 5 of StateDecl</summary>
+            public IArgType_StateDecl__5 _5 {
+                get { return Get(() => _5_val); }
+                set { Set(() => { _5_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of StateDecl with field name name</summary>
+            public IArgType_StateDecl__0 name {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of StateDecl with field name owner</summary>
+            public IArgType_StateDecl__1 owner {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of StateDecl with field name entryAction</summary>
+            public IArgType_StateDecl__2 entryAction {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of StateDecl with field name exitFun</summary>
+            public IArgType_StateDecl__3 exitFun {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 4 of StateDecl with field name temperature</summary>
+            public IArgType_StateDecl__4 temperature {
+                get { return Get(() => _4_val); }
+                set { Set(() => { _4_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 5 of StateDecl with field name id</summary>
+            public IArgType_StateDecl__5 id {
+                get { return Get(() => _5_val); }
+                set { Set(() => { _5_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term StateDecl</summary>
+            public override int Arity { get { return 6;}}
+
+            /// <summary>The function symbol of the ground term StateDecl</summary>
+            public override object Symbol { get { return "StateDecl";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term StateDecl</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            case 3: return _3_val;
+                            case 4: return _4_val;
+                            case 5: return _5_val;
+                            // StateDecl has Arity 6, so valid indexes are 0 to 5.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term StringList from domain P_Root</summary>
+        public class StringList : GroundTerm, 
+            IArgType_StringList__1, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of StringList</summary>
+            IArgType_StringList__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of StringList</summary>
+            public IArgType_StringList__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of StringList</summary>
+            IArgType_StringList__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of StringList</summary>
+            public IArgType_StringList__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of StringList with field name hd</summary>
+            public IArgType_StringList__0 hd {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of StringList with field name tl</summary>
+            public IArgType_StringList__1 tl {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term StringList</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term StringList</summary>
+            public override object Symbol { get { return "StringList";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term StringList</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // StringList has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term TransDecl from domain P_Root</summary>
+        public class TransDecl : GroundTerm, 
+            P.Any, P.Data, PData.Any, PData.Data, PDecl, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of TransDecl</summary>
+            IArgType_TransDecl__0 _0_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 0 of TransDecl</summary>
+            public IArgType_TransDecl__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TransDecl</summary>
+            IArgType_TransDecl__1 _1_val = P_Root.MkUserCnst(UserCnstKind.HALT);
+            /// <summary>C# version of argument position 1 of TransDecl</summary>
+            public IArgType_TransDecl__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of TransDecl</summary>
+            IArgType_TransDecl__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of TransDecl</summary>
+            public IArgType_TransDecl__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of TransDecl</summary>
+            IArgType_TransDecl__3 _3_val = new P_Root.AnonFunDecl();
+            /// <summary>C# version of argument position 3 of TransDecl</summary>
+            public IArgType_TransDecl__3 _3 {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 4 of TransDecl</summary>
+            IArgType_TransDecl__4 _4_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 4 of TransDecl</summary>
+            public IArgType_TransDecl__4 _4 {
+                get { return Get(() => _4_val); }
+                set { Set(() => { _4_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of TransDecl with field name src</summary>
+            public IArgType_TransDecl__0 src {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TransDecl with field name trig</summary>
+            public IArgType_TransDecl__1 trig {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of TransDecl with field name dst</summary>
+            public IArgType_TransDecl__2 dst {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of TransDecl with field name action</summary>
+            public IArgType_TransDecl__3 action {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 4 of TransDecl with field name id</summary>
+            public IArgType_TransDecl__4 id {
+                get { return Get(() => _4_val); }
+                set { Set(() => { _4_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term TransDecl</summary>
+            public override int Arity { get { return 5;}}
+
+            /// <summary>The function symbol of the ground term TransDecl</summary>
+            public override object Symbol { get { return "TransDecl";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term TransDecl</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            case 3: return _3_val;
+                            case 4: return _4_val;
+                            // TransDecl has Arity 5, so valid indexes are 0 to 4.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term TupType from domain P_Root</summary>
+        public class TupType : GroundTerm, 
+            IArgType_TupType__1, IArgType_Cast__1, IArgType_Convert__1, IArgType_Default__0, IArgType_EventDecl__2, IArgType_FunDecl__3, IArgType_FunProtoDecl__2, IArgType_InterfaceDecl__2, IArgType_InterfaceDef__2, IArgType_MachineProtoDecl__1, IArgType_MapType__0, IArgType_MapType__1, IArgType_NmdTupTypeField__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_TypeDef__1, IArgType_VarDecl__2, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, TypeExpr
+        {
+            /// <summary>C# version of argument position 0 of TupType</summary>
+            IArgType_TupType__0 _0_val = new P_Root.AnyType();
+            /// <summary>C# version of argument position 0 of TupType</summary>
+            public IArgType_TupType__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TupType</summary>
+            IArgType_TupType__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of TupType</summary>
+            public IArgType_TupType__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of TupType with field name hd</summary>
+            public IArgType_TupType__0 hd {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TupType with field name tl</summary>
+            public IArgType_TupType__1 tl {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term TupType</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term TupType</summary>
+            public override object Symbol { get { return "TupType";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term TupType</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // TupType has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term Tuple from domain P_Root</summary>
+        public class Tuple : GroundTerm, 
+            Expr, ExprsExt, IArgType_Announce__0, IArgType_Assert__0, IArgType_BinApp__1, IArgType_BinApp__2, IArgType_BinStmt__1, IArgType_BinStmt__3, IArgType_Cast__0, IArgType_Convert__0, IArgType_Exprs__1, IArgType_Field__0, IArgType_Ite__0, IArgType_NamedExprs__1, IArgType_Raise__0, IArgType_Return__0, IArgType_Send__0, IArgType_Send__1, IArgType_UnApp__1, IArgType_While__0, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Typeable
+        {
+            /// <summary>C# version of argument position 0 of Tuple</summary>
+            IArgType_Tuple__0 _0_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 0 of Tuple</summary>
+            public IArgType_Tuple__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Tuple</summary>
+            IArgType_Tuple__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of Tuple</summary>
+            public IArgType_Tuple__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of Tuple with field name body</summary>
+            public IArgType_Tuple__0 body {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of Tuple with field name id</summary>
+            public IArgType_Tuple__1 id {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term Tuple</summary>
+            public override int Arity { get { return 2;}}
+
+            /// <summary>The function symbol of the ground term Tuple</summary>
+            public override object Symbol { get { return "Tuple";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term Tuple</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            // Tuple has Arity 2, so valid indexes are 0 and 1.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term TypeDef from domain P_Root</summary>
+        public class TypeDef : GroundTerm, 
+            P.Any, P.Data, PData.Any, PData.Data, PDecl, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of TypeDef</summary>
+            IArgType_TypeDef__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of TypeDef</summary>
+            public IArgType_TypeDef__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TypeDef</summary>
+            IArgType_TypeDef__1 _1_val = new P_Root.AnyType();
+            /// <summary>C# version of argument position 1 of TypeDef</summary>
+            public IArgType_TypeDef__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of TypeDef</summary>
+            IArgType_TypeDef__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of TypeDef</summary>
+            public IArgType_TypeDef__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of TypeDef with field name name</summary>
+            public IArgType_TypeDef__0 name {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of TypeDef with field name type</summary>
+            public IArgType_TypeDef__1 type {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of TypeDef with field name id</summary>
+            public IArgType_TypeDef__2 id {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term TypeDef</summary>
+            public override int Arity { get { return 3;}}
+
+            /// <summary>The function symbol of the ground term TypeDef</summary>
+            public override object Symbol { get { return "TypeDef";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term TypeDef</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            // TypeDef has Arity 3, so valid indexes are 0 to 2.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term UnApp from domain P_Root</summary>
+        public class UnApp : GroundTerm, 
+            Expr, ExprsExt, IArgType_Announce__0, IArgType_Assert__0, IArgType_BinApp__1, IArgType_BinApp__2, IArgType_BinStmt__1, IArgType_BinStmt__3, IArgType_Cast__0, IArgType_Convert__0, IArgType_Exprs__1, IArgType_Field__0, IArgType_Ite__0, IArgType_NamedExprs__1, IArgType_Raise__0, IArgType_Return__0, IArgType_Send__0, IArgType_Send__1, IArgType_UnApp__1, IArgType_While__0, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Typeable
+        {
+            /// <summary>C# version of argument position 0 of UnApp</summary>
+            IArgType_UnApp__0 _0_val = P_Root.MkUserCnst(UserCnstKind.ADD);
+            /// <summary>C# version of argument position 0 of UnApp</summary>
+            public IArgType_UnApp__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of UnApp</summary>
+            IArgType_UnApp__1 _1_val = new P_Root.Name();
+            /// <summary>C# version of argument position 1 of UnApp</summary>
+            public IArgType_UnApp__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of UnApp</summary>
+            IArgType_UnApp__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of UnApp</summary>
+            public IArgType_UnApp__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of UnApp with field name op</summary>
+            public IArgType_UnApp__0 op {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of UnApp with field name arg1</summary>
+            public IArgType_UnApp__1 arg1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of UnApp with field name id</summary>
+            public IArgType_UnApp__2 id {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term UnApp</summary>
+            public override int Arity { get { return 3;}}
+
+            /// <summary>The function symbol of the ground term UnApp</summary>
+            public override object Symbol { get { return "UnApp";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term UnApp</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            // UnApp has Arity 3, so valid indexes are 0 to 2.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term VarDecl from domain P_Root</summary>
+        public class VarDecl : GroundTerm, 
+            P.Any, P.Data, PData.Any, PData.Data, PDecl, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data
+        {
+            /// <summary>C# version of argument position 0 of VarDecl</summary>
+            IArgType_VarDecl__0 _0_val = P_Root.MkString("");
+            /// <summary>C# version of argument position 0 of VarDecl</summary>
+            public IArgType_VarDecl__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of VarDecl</summary>
+            IArgType_VarDecl__1 _1_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 1 of VarDecl</summary>
+            public IArgType_VarDecl__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of VarDecl</summary>
+            IArgType_VarDecl__2 _2_val = new P_Root.AnyType();
+            /// <summary>C# version of argument position 2 of VarDecl</summary>
+            public IArgType_VarDecl__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of VarDecl</summary>
+            IArgType_VarDecl__3 _3_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 3 of VarDecl</summary>
+            public IArgType_VarDecl__3 _3 {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of VarDecl with field name name</summary>
+            public IArgType_VarDecl__0 name {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of VarDecl with field name owner</summary>
+            public IArgType_VarDecl__1 owner {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of VarDecl with field name type</summary>
+            public IArgType_VarDecl__2 type {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 3 of VarDecl with field name id</summary>
+            public IArgType_VarDecl__3 id {
+                get { return Get(() => _3_val); }
+                set { Set(() => { _3_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term VarDecl</summary>
+            public override int Arity { get { return 4;}}
+
+            /// <summary>The function symbol of the ground term VarDecl</summary>
+            public override object Symbol { get { return "VarDecl";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term VarDecl</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            case 3: return _3_val;
+                            // VarDecl has Arity 4, so valid indexes are 0 to 3.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
+        /// <summary>C# representation of ground term While from domain P_Root</summary>
+        public class While : GroundTerm, 
+            IArgType_AnonFunDecl__3, IArgType_FunDecl__5, IArgType_Ite__1, IArgType_Ite__2, IArgType_Seq__0, IArgType_Seq__1, IArgType_While__1, P.Any, P.Data, PData.Any, PData.Data, PError.Any, PError.Data, PStaticTyping.Any, PStaticTyping.Data, PStructuralTyping.Any, PStructuralTyping.Data, Stmt, Typeable
+        {
+            /// <summary>C# version of argument position 0 of While</summary>
+            IArgType_While__0 _0_val = new P_Root.Name();
+            /// <summary>C# version of argument position 0 of While</summary>
+            public IArgType_While__0 _0 {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of While</summary>
+            IArgType_While__1 _1_val = new P_Root.NulStmt();
+            /// <summary>C# version of argument position 1 of While</summary>
+            public IArgType_While__1 _1 {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of While</summary>
+            IArgType_While__2 _2_val = P_Root.MkUserCnst(UserCnstKind.NIL);
+            /// <summary>C# version of argument position 2 of While</summary>
+            public IArgType_While__2 _2 {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 0 of While with field name cond</summary>
+            public IArgType_While__0 cond {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 1 of While with field name body</summary>
+            public IArgType_While__1 body {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            /// <summary>C# version of argument position 2 of While with field name id</summary>
+            public IArgType_While__2 id {
+                get { return Get(() => _2_val); }
+                set { Set(() => { _2_val = value; }); }
+            }
+
+            /// <summary>The arity of the ground term While</summary>
+            public override int Arity { get { return 3;}}
+
+            /// <summary>The function symbol of the ground term While</summary>
+            public override object Symbol { get { return "While";}}
+
+            /// <summary>Provides ICSharpTerm access to the arguments of the ground term While</summary>
+            public override ICSharpTerm this[int index] {
+                get { 
+                    return Get<ICSharpTerm>(() => {
+                        switch (index) {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            case 2: return _2_val;
+                            // While has Arity 3, so valid indexes are 0 to 2.
+                            default:  throw new System.InvalidOperationException();}
+                    });
+                }
+            }
+
+        }
     }
 }
