@@ -756,6 +756,12 @@ namespace Microsoft.Pc.Domains
       }
       
       
+      /// <summary>
+      /// The key and the value type each default to a fresh NameType, as the element types of
+      /// SeqType and TupType do.
+      /// </summary>
+      private IArgType_MapType__0 _0_val = new NameType();
+      private IArgType_MapType__1 _1_val = new NameType();
 
       /// <summary>
       /// Index 0 returns the key type and index 1 returns the value type. Any other index throws

@@ -1,3 +1,4 @@
+global using GroundTerm = Microsoft.Pc.Domains.P_Root.GroundTerm;
 using System;
 using System.Numerics;
 using Microsoft.Formula.API.Nodes;
@@ -633,5 +634,548 @@ namespace Microsoft.Pc.Domains
                 }
             }
         }
+
+        /// <summary>
+        /// ModuleName names a module. Like AssertExpr it implements ModuleExpr and the
+        /// module-argument interfaces, so it stands wherever a module expression is expected.
+        /// </summary>
+        public class ModuleName : GroundTerm, IArgType_AssertExpr__1, ModuleExpr, IArgType_ImplementationDecl__0, IArgType_TestDecl__1, IArgType_AssumeExpr__1, IArgType_SafeExpr__0, IArgType_HideInterfaceExpr__1, IArgType_RenameExpr__2, IArgType_HideEventExpr__1, IArgType_ComposeExpr__0, IArgType_ComposeExpr__1, IArgType_UnionExpr__0, IArgType_UnionExpr__1, IArgType_RefinementDecl__1, IArgType_RefinementDecl__3, IArgType_ModuleDef__1, ICSharpTerm, PLink.Any, PLink.Data
+        {
+            /// <summary>
+            /// The name defaults to an empty string and the id to NIL; an IdList may replace the id.
+            /// </summary>
+            private IArgType_ModuleName__0 _0_val = MkString("");
+            private IArgType_ModuleName__1 _1_val = MkUserCnst(UserCnstKind.NIL);
+
+            public IArgType_ModuleName__0 _0
+            {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            public IArgType_ModuleName__1 _1
+            {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            public IArgType_ModuleName__0 name
+            {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            public IArgType_ModuleName__1 id
+            {
+                get { return Get(() => _1_val); }
+                set { Set(() => { _1_val = value; }); }
+            }
+
+            public override int Arity { get { return 2; } }
+            public override object Symbol { get { return "ModuleName"; } }
+
+            public override ICSharpTerm this[int index]
+            {
+                get
+                {
+                    return Get<ICSharpTerm>(() =>
+                    {
+                        switch (index)
+                        {
+                            case 0: return _0_val;
+                            case 1: return _1_val;
+                            default: throw new InvalidOperationException();
+                        }
+                    });
+                }
+            }
+        }
+
+        /// <summary>
+        /// NameType is a type named by a string. Like BaseType it is a type expression, and it is
+        /// the default type of the type slots of other terms.
+        /// </summary>
+        public class NameType : GroundTerm, IArgType_EventDecl__2, IArgType_FunDecl__2, IArgType_FunProtoDecl__2, IArgType_InterfaceDecl__2, IArgType_MachineDecl__1, IArgType_MachineProtoDecl__1, IArgType_MapType__0, IArgType_MapType__1, IArgType_NmdTupTypeField__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_TypeDef__1, TypeExpr, PLink.Any, PLink.Data
+        {
+            private IArgType_NameType__0 _0_val = MkString("");
+
+            public IArgType_NameType__0 _0
+            {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            public IArgType_NameType__0 name
+            {
+                get { return Get(() => _0_val); }
+                set { Set(() => { _0_val = value; }); }
+            }
+
+            public override int Arity { get { return 1; } }
+            public override object Symbol { get { return "NameType"; } }
+
+            public override ICSharpTerm this[int index]
+            {
+                get
+                {
+                    return Get<ICSharpTerm>(() =>
+                    {
+                        switch (index)
+                        {
+                            case 0: return _0_val;
+                            default: throw new InvalidOperationException();
+                        }
+                    });
+                }
+            }
+        }
+
+        /// <summary>
+        /// The user constants of the PLink domain. UserCnstNames lists their names in the same order.
+        /// </summary>
+        public enum UserCnstKind { HALT, NIL, NULL }
+
+        public readonly static string[] UserCnstNames = new string[] { "HALT", "NIL", "NULL" };
+
+        /// <summary>
+        /// Each Mk function returns a new constant term, so no two terms share a constant.
+        /// </summary>
+        public static PLink_Root.UserCnst MkUserCnst(UserCnstKind value)
+        {
+            return new PLink_Root.UserCnst(value);
+        }
+
+        public static PLink_Root.StringCnst MkString(string value)
+        {
+            return new PLink_Root.StringCnst(value);
+        }
+
+        public static PLink_Root.RealCnst MkNumeric(Rational value)
+        {
+            return new PLink_Root.RealCnst(value);
+        }
+
+        /// <summary>
+        /// A user constant such as NIL. It has no arguments, so every index throws.
+        /// </summary>
+        public class UserCnst : GroundTerm, IArgType_AssertExpr__2, IArgType_AssumeExpr__2, IArgType_BaseType__0, IArgType_ComposeExpr__2, IArgType_DependsOn__1, IArgType_EnumTypeDef__2, IArgType_EnumTypeDef__3, IArgType_EventDecl__1, IArgType_EventDecl__2, IArgType_EventDecl__3, IArgType_EventNameList__0, IArgType_EventNameList__1, IArgType_EventSet__1, IArgType_FunDecl__1, IArgType_FunDecl__2, IArgType_FunDecl__3, IArgType_FunProtoDecl__1, IArgType_FunProtoDecl__2, IArgType_HideEventExpr__2, IArgType_HideInterfaceExpr__2, IArgType_IdList__1, IArgType_ImplementationDecl__1, IArgType_IntegerList__1, IArgType_InterfaceDecl__1, IArgType_InterfaceDecl__3, IArgType_InterfaceType__0, IArgType_InterfaceType__1, IArgType_MachineBindingList__1, IArgType_MachineDecl__2, IArgType_MachineReceives__1, IArgType_MachineSends__1, IArgType_ModuleName__1, IArgType_RefinementDecl__5, IArgType_RenameExpr__3, IArgType_SafeExpr__1, IArgType_StringList__1, IArgType_TestDecl__3, IArgType_TupType__1, IArgType_TypeDef__1, IArgType_TypeDef__2
+        {
+            private readonly UserCnstKind val;
+
+            internal UserCnst(UserCnstKind val)
+            {
+                this.val = val;
+            }
+
+            /// <summary>
+            /// The symbol is the name of the constant, e.g. NIL.
+            /// </summary>
+            public override int Arity { get { return 0; } }
+            public override object Symbol { get { return Get(() => UserCnstNames[(int)val]); } }
+
+            public override ICSharpTerm this[int index]
+            {
+                get { throw new InvalidOperationException(); }
+            }
+        }
+
+        /// <summary>
+        /// A string constant. It has no arguments, so every index throws. An event is named by a
+        /// string or is HALT, so the positions that default to HALT take a string as well.
+        /// </summary>
+        public class StringCnst : GroundTerm, IArgType_AvailableParameterDemand__0, IArgType_AvailableParameterDemand__1, IArgType_DependsOn__0, IArgType_EnumTypeDef__0, IArgType_EventDecl__0, IArgType_EventNameList__0, IArgType_EventSet__0, IArgType_FunDecl__0, IArgType_FunProtoDecl__0, IArgType_GlobalFunCreates__0, IArgType_GlobalFunCreates__1, IArgType_IdList__0, IArgType_InterfaceDecl__0, IArgType_InterfaceType__0, IArgType_MachineBinding__0, IArgType_MachineBinding__1, IArgType_MachineCreates__0, IArgType_MachineCreates__1, IArgType_MachineDecl__0, IArgType_MachineProtoDecl__0, IArgType_MachineReceives__0, IArgType_MachineReceives__1, IArgType_MachineSends__0, IArgType_MachineSends__1, IArgType_ModuleName__0, IArgType_NameType__0, IArgType_RefinementDecl__0, IArgType_RefinementDecl__2, IArgType_RefinementDecl__4, IArgType_RenameExpr__0, IArgType_RenameExpr__1, IArgType_StringList__0, IArgType_TestDecl__0, IArgType_TestDecl__2, IArgType_TypeDef__0, IArgType_UnavailableParameterSupply__0, IArgType_UnavailableParameterSupply__1
+        {
+            private readonly string val;
+
+            internal StringCnst(string val)
+            {
+                this.val = val;
+            }
+
+            /// <summary>
+            /// The symbol is the string itself.
+            /// </summary>
+            public override int Arity { get { return 0; } }
+            public override object Symbol { get { return Get(() => val); } }
+
+            public override ICSharpTerm this[int index]
+            {
+                get { throw new InvalidOperationException(); }
+            }
+        }
+
+        /// <summary>
+        /// A numeric constant. It has no arguments, so every index throws.
+        /// </summary>
+        public class RealCnst : GroundTerm, IArgType_AssertMaxInstances__0, IArgType_AssumeMaxInstances__0, IArgType_IntegerList__0
+        {
+            private readonly Rational val;
+
+            internal RealCnst(Rational val)
+            {
+                this.val = val;
+            }
+
+            /// <summary>
+            /// The symbol is the number, a Rational.
+            /// </summary>
+            public override int Arity { get { return 0; } }
+            public override object Symbol { get { return Get(() => val); } }
+
+            public override ICSharpTerm this[int index]
+            {
+                get { throw new InvalidOperationException(); }
+            }
+        }
+
+        /// <summary>
+        /// The kinds of term of the PLink domain: module expressions, bounds on the instances of an
+        /// event in a queue, type expressions and ids.
+        /// </summary>
+        public interface ModuleExpr : ICSharpTerm { }
+        public interface QueueConstraint : ICSharpTerm { }
+        public interface TypeExpr : ICSharpTerm { }
+        public interface Id : ICSharpTerm { }
+
+        /// <summary>
+        /// The terms of the domain PLink.
+        /// </summary>
+        public static class PLink
+        {
+            /// <summary>Any term of the domain PLink</summary>
+            public interface Any : ICSharpTerm { }
+            /// <summary>A data term of the domain PLink</summary>
+            public interface Data : ICSharpTerm { }
+        }
+
+        /// <summary>The argument type of position 0 of AssertExpr</summary>
+        public interface IArgType_AssertExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of AssertExpr</summary>
+        public interface IArgType_AssertExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of AssertExpr</summary>
+        public interface IArgType_AssertExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of AssertMaxInstances</summary>
+        public interface IArgType_AssertMaxInstances__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of AssumeExpr</summary>
+        public interface IArgType_AssumeExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of AssumeExpr</summary>
+        public interface IArgType_AssumeExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of AssumeExpr</summary>
+        public interface IArgType_AssumeExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of AssumeMaxInstances</summary>
+        public interface IArgType_AssumeMaxInstances__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of AvailableParameterDemand</summary>
+        public interface IArgType_AvailableParameterDemand__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of AvailableParameterDemand</summary>
+        public interface IArgType_AvailableParameterDemand__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of BaseType</summary>
+        public interface IArgType_BaseType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of ComposeExpr</summary>
+        public interface IArgType_ComposeExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of ComposeExpr</summary>
+        public interface IArgType_ComposeExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of ComposeExpr</summary>
+        public interface IArgType_ComposeExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of DependsOn</summary>
+        public interface IArgType_DependsOn__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of DependsOn</summary>
+        public interface IArgType_DependsOn__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of EnumTypeDef</summary>
+        public interface IArgType_EnumTypeDef__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of EnumTypeDef</summary>
+        public interface IArgType_EnumTypeDef__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of EnumTypeDef</summary>
+        public interface IArgType_EnumTypeDef__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of EnumTypeDef</summary>
+        public interface IArgType_EnumTypeDef__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of EventDecl</summary>
+        public interface IArgType_EventDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of EventDecl</summary>
+        public interface IArgType_EventDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of EventDecl</summary>
+        public interface IArgType_EventDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of EventDecl</summary>
+        public interface IArgType_EventDecl__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of EventNameList</summary>
+        public interface IArgType_EventNameList__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of EventNameList</summary>
+        public interface IArgType_EventNameList__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of EventSet</summary>
+        public interface IArgType_EventSet__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of EventSet</summary>
+        public interface IArgType_EventSet__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of FunDecl</summary>
+        public interface IArgType_FunDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of FunDecl</summary>
+        public interface IArgType_FunDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of FunDecl</summary>
+        public interface IArgType_FunDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of FunDecl</summary>
+        public interface IArgType_FunDecl__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of FunProtoDecl</summary>
+        public interface IArgType_FunProtoDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of FunProtoDecl</summary>
+        public interface IArgType_FunProtoDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of FunProtoDecl</summary>
+        public interface IArgType_FunProtoDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of GlobalFunCreates</summary>
+        public interface IArgType_GlobalFunCreates__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of GlobalFunCreates</summary>
+        public interface IArgType_GlobalFunCreates__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of HideEventExpr</summary>
+        public interface IArgType_HideEventExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of HideEventExpr</summary>
+        public interface IArgType_HideEventExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of HideEventExpr</summary>
+        public interface IArgType_HideEventExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of HideInterfaceExpr</summary>
+        public interface IArgType_HideInterfaceExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of HideInterfaceExpr</summary>
+        public interface IArgType_HideInterfaceExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of HideInterfaceExpr</summary>
+        public interface IArgType_HideInterfaceExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of IdList</summary>
+        public interface IArgType_IdList__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of IdList</summary>
+        public interface IArgType_IdList__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of ImplementationDecl</summary>
+        public interface IArgType_ImplementationDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of ImplementationDecl</summary>
+        public interface IArgType_ImplementationDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of IntegerList</summary>
+        public interface IArgType_IntegerList__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of IntegerList</summary>
+        public interface IArgType_IntegerList__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of InterfaceDecl</summary>
+        public interface IArgType_InterfaceDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of InterfaceDecl</summary>
+        public interface IArgType_InterfaceDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of InterfaceDecl</summary>
+        public interface IArgType_InterfaceDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of InterfaceDecl</summary>
+        public interface IArgType_InterfaceDecl__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of InterfaceType</summary>
+        public interface IArgType_InterfaceType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of InterfaceType</summary>
+        public interface IArgType_InterfaceType__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineBinding</summary>
+        public interface IArgType_MachineBinding__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineBinding</summary>
+        public interface IArgType_MachineBinding__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineBindingList</summary>
+        public interface IArgType_MachineBindingList__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineBindingList</summary>
+        public interface IArgType_MachineBindingList__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineCreates</summary>
+        public interface IArgType_MachineCreates__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineCreates</summary>
+        public interface IArgType_MachineCreates__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineDecl</summary>
+        public interface IArgType_MachineDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineDecl</summary>
+        public interface IArgType_MachineDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of MachineDecl</summary>
+        public interface IArgType_MachineDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineProtoDecl</summary>
+        public interface IArgType_MachineProtoDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineProtoDecl</summary>
+        public interface IArgType_MachineProtoDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineReceives</summary>
+        public interface IArgType_MachineReceives__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineReceives</summary>
+        public interface IArgType_MachineReceives__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MachineSends</summary>
+        public interface IArgType_MachineSends__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MachineSends</summary>
+        public interface IArgType_MachineSends__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of MapType</summary>
+        public interface IArgType_MapType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MapType</summary>
+        public interface IArgType_MapType__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of ModuleDef</summary>
+        public interface IArgType_ModuleDef__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of ModuleName</summary>
+        public interface IArgType_ModuleName__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of ModuleName</summary>
+        public interface IArgType_ModuleName__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of MonitorDecl</summary>
+        public interface IArgType_MonitorDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of MonitorDecl</summary>
+        public interface IArgType_MonitorDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of NameType</summary>
+        public interface IArgType_NameType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of NmdTupTypeField</summary>
+        public interface IArgType_NmdTupTypeField__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of PrimitiveModule</summary>
+        public interface IArgType_PrimitiveModule__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of PrimitiveModule</summary>
+        public interface IArgType_PrimitiveModule__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 4 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__4 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 5 of RefinementDecl</summary>
+        public interface IArgType_RefinementDecl__5 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of RenameExpr</summary>
+        public interface IArgType_RenameExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of RenameExpr</summary>
+        public interface IArgType_RenameExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of RenameExpr</summary>
+        public interface IArgType_RenameExpr__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of RenameExpr</summary>
+        public interface IArgType_RenameExpr__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of SafeExpr</summary>
+        public interface IArgType_SafeExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of SafeExpr</summary>
+        public interface IArgType_SafeExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of SeqType</summary>
+        public interface IArgType_SeqType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of StringList</summary>
+        public interface IArgType_StringList__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of StringList</summary>
+        public interface IArgType_StringList__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of TestDecl</summary>
+        public interface IArgType_TestDecl__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of TestDecl</summary>
+        public interface IArgType_TestDecl__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of TestDecl</summary>
+        public interface IArgType_TestDecl__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 3 of TestDecl</summary>
+        public interface IArgType_TestDecl__3 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of TupType</summary>
+        public interface IArgType_TupType__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of TupType</summary>
+        public interface IArgType_TupType__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of TypeDef</summary>
+        public interface IArgType_TypeDef__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of TypeDef</summary>
+        public interface IArgType_TypeDef__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of TypeDef</summary>
+        public interface IArgType_TypeDef__2 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of UnavailableParameterSupply</summary>
+        public interface IArgType_UnavailableParameterSupply__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of UnavailableParameterSupply</summary>
+        public interface IArgType_UnavailableParameterSupply__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 0 of UnionExpr</summary>
+        public interface IArgType_UnionExpr__0 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 1 of UnionExpr</summary>
+        public interface IArgType_UnionExpr__1 : ICSharpTerm { }
+
+        /// <summary>The argument type of position 2 of UnionExpr</summary>
+        public interface IArgType_UnionExpr__2 : ICSharpTerm { }
     }
 }
