@@ -95,7 +95,7 @@ namespace Microsoft.Pc.Domains
                 {
             // Reads go through Get, the same wrapper the properties use, so positional and named
             // reads of a child behave alike.
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -247,7 +247,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -393,7 +393,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -499,7 +499,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -619,7 +619,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -784,7 +784,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -957,7 +957,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {
@@ -1070,7 +1070,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-            return Get(() =>
+            return Get<ICSharpTerm>(() =>
                     {
                         switch(index)
                         {

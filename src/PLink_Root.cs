@@ -81,7 +81,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -194,7 +194,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -289,7 +289,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -392,7 +392,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -449,7 +449,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -536,7 +536,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {
@@ -620,7 +620,7 @@ namespace Microsoft.Pc.Domains
             {
                 get
                 {
-                    return Get(() =>
+                    return Get<ICSharpTerm>(() =>
                     {
                         switch (index)
                         {

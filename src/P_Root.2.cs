@@ -388,7 +388,7 @@ namespace Microsoft.Pc.Domains
                 // The whole switch runs inside one Get, so a single index read is done under the
                 // lock. Reading several indexes one after another is not atomic as a group.
                 get { 
-                    return Get(() => {
+                    return Get<ICSharpTerm>(() => {
                         switch (index) {
                             case 0: return _0_val;
                             case 1: return _1_val;
@@ -460,7 +460,7 @@ namespace Microsoft.Pc.Domains
             /// <summary>Provides ICSharpTerm access to the arguments of the ground term Announce</summary>
             public override ICSharpTerm this[int index] {
                 get { 
-                    return Get(() => {
+                    return Get<ICSharpTerm>(() => {
                         switch (index) {
                             case 0: return _0_val;
                             case 1: return _1_val;
@@ -576,7 +576,7 @@ namespace Microsoft.Pc.Domains
             /// <summary>Provides ICSharpTerm access to the arguments of the ground term AnonFunDecl</summary>
             public override ICSharpTerm this[int index] {
                 get { 
-                    return Get(() => {
+                    return Get<ICSharpTerm>(() => {
                         switch (index) {
                             case 0: return _0_val;
                             case 1: return _1_val;
@@ -672,7 +672,7 @@ namespace Microsoft.Pc.Domains
             /// <summary>Provides ICSharpTerm access to the arguments of the ground term AnyTypeDecl</summary>
             public override ICSharpTerm this[int index] {
                 get { 
-                    return Get(() => {
+                    return Get<ICSharpTerm>(() => {
                         switch (index) {
                             case 0: return _0_val;
                             case 1: return _1_val;
@@ -741,7 +741,7 @@ namespace Microsoft.Pc.Domains
             /// <summary>Provides ICSharpTerm access to the arguments of the ground term Assert</summary>
             public override ICSharpTerm this[int index] {
                 get { 
-                    return Get(() => {
+                    return Get<ICSharpTerm>(() => {
                         switch (index) {
                             case 0: return _0_val;
                             case 1: return _1_val;
