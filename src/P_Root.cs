@@ -487,9 +487,10 @@ namespace Microsoft.Pc.Domains
         }
 
         /// <summary>C# representation of a string constant from domain P_Root. An event is named by a
-        /// string or is HALT, so the positions that default to HALT take a string as well.</summary>
+        /// string or is HALT, so the positions that default to HALT take a string as well; so do an
+        /// assertion's message and the states a transition leaves and enters.</summary>
         public class StringCnst : GroundTerm, 
-            IArgType_Annotation__1, IArgType_AnyTypeDecl__0, IArgType_Cases__0, IArgType_Name__0, IArgType_NmdTupTypeField__0, IArgType_StateDecl__0, IArgType_StringList__0, IArgType_TransDecl__1, IArgType_TypeDef__0, IArgType_VarDecl__0
+            IArgType_Annotation__1, IArgType_AnyTypeDecl__0, IArgType_Assert__1, IArgType_Cases__0, IArgType_Name__0, IArgType_NmdTupTypeField__0, IArgType_StateDecl__0, IArgType_StringList__0, IArgType_TransDecl__0, IArgType_TransDecl__1, IArgType_TransDecl__2, IArgType_TypeDef__0, IArgType_VarDecl__0
         {
             /// <summary>The string of the constant</summary>
             private readonly string val;

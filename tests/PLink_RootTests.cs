@@ -74,6 +74,9 @@ public class PLink_RootTests
         Assert.Equal("ePong", sends[1].Symbol);
         Assert.Equal("HALT", receives.ev.Symbol);
         Assert.Equal("Worker", creates._1.Symbol);
+        var depends = new PLink_Root.DependsOn { o = PLink_Root.MkString("Client"), d = PLink_Root.MkString("Server") };
+        Assert.Equal("Server", depends[1].Symbol);
+        Assert.Equal("NIL", new PLink_Root.DependsOn().d.Symbol);
 
         var fun = new PLink_Root.FunDecl { name = PLink_Root.MkString("Handle"), @return = table, id = new PLink_Root.IdList { val = PLink_Root.MkString("f1"), tl = new PLink_Root.IdList() } };
         Assert.Same(table, fun[2]);

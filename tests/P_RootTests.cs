@@ -12,7 +12,7 @@ public class P_RootTests
         y._0 = P_Root.MkString("y");
         var cond = new P_Root.BinApp { arg1 = x };
         cond._2 = y;
-        var assert = new P_Root.Assert { cond = cond };
+        var assert = new P_Root.Assert { cond = cond, msg = P_Root.MkString("count must stay positive") };
         Assert.Same(cond, assert._0);
         Assert.Same(cond, assert[0]);
         Assert.Same(x, cond[1]);
@@ -21,6 +21,7 @@ public class P_RootTests
         Assert.Equal("ADD", cond.op.Symbol);
         Assert.Equal(3, assert.Arity);
         Assert.Equal("Assert", assert.Symbol);
+        Assert.Equal("count must stay positive", assert[1].Symbol);
 
         var body = P_Root.MkSeq(new P_Root.Send(), assert);
         var cases = new P_Root.Cases { action = new P_Root.AnonFunDecl { body = body } };
@@ -61,6 +62,9 @@ public class P_RootTests
         Assert.Same(entry, trans.action);
         Assert.Equal("HALT", trans.trig.Symbol);
         Assert.Equal("NIL", trans[0].Symbol);
+        var start = P_Root.MkTransDecl(P_Root.MkString("Idle"), P_Root.MkString("eStart"), P_Root.MkString("Running"));
+        Assert.Equal("Idle", start.src.Symbol);
+        Assert.Equal("Running", start[2].Symbol);
 
         var names = P_Root.MkStringList(P_Root.MkString("a"), P_Root.MkStringList(P_Root.MkString("b")));
         Assert.Equal("b", ((P_Root.StringList)names.tl).hd.Symbol);
