@@ -95,7 +95,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class InterfaceDecl : GroundTerm
+    public partial class InterfaceDecl : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_InterfaceDecl__0 _0
       {
@@ -191,7 +191,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class InterfaceType : GroundTerm, IArgType_MachineDecl__1, IArgType_MachineProtoDecl__1, IArgType_InterfaceDecl__1, IArgType_InterfaceDecl__2, IArgType_MapType__0, IArgType_MapType__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_NmdTupTypeField__1, IArgType_TypeDef__1, IArgType_InterfaceType__1, IArgType_EventDecl__2, TypeExpr, IArgType_FunDecl__2, IArgType_FunProtoDecl__2, IArgType_HideEventExpr__0, IArgType_MonitorDecl__1
+    public partial class InterfaceType : GroundTerm, IArgType_MachineDecl__1, IArgType_MachineProtoDecl__1, IArgType_InterfaceDecl__1, IArgType_InterfaceDecl__2, IArgType_MapType__0, IArgType_MapType__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_NmdTupTypeField__1, IArgType_TypeDef__1, IArgType_InterfaceType__1, IArgType_EventDecl__2, TypeExpr, IArgType_FunDecl__2, IArgType_FunProtoDecl__2, IArgType_HideEventExpr__0, IArgType_MonitorDecl__1, PLink.Any, PLink.Data
     {
       public IArgType_InterfaceType__0 _0
       {
@@ -257,7 +257,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineBinding : GroundTerm, IArgType_MachineBindingList__0
+    public partial class MachineBinding : GroundTerm, IArgType_MachineBindingList__0, PLink.Any, PLink.Data
     {
       public IArgType_MachineBinding__0 _0
       {
@@ -322,7 +322,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineBindingList : GroundTerm, IArgType_PrimitiveModule__0, IArgType_MachineBindingList__1
+    public partial class MachineBindingList : GroundTerm, IArgType_PrimitiveModule__0, IArgType_MachineBindingList__1, PLink.Any, PLink.Data
     {
       public IArgType_MachineBindingList__0 _0
       {
@@ -388,7 +388,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineCreates : GroundTerm
+    public partial class MachineCreates : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_MachineCreates__0 _0
       {
@@ -450,7 +450,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineDecl : GroundTerm
+    public partial class MachineDecl : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_MachineDecl__0 _0
       {
@@ -528,7 +528,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineProtoDecl : GroundTerm
+    public partial class MachineProtoDecl : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_MachineProtoDecl__0 _0
       {
@@ -590,7 +590,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineReceives : GroundTerm
+    public partial class MachineReceives : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_MachineReceives__0 _0
       {
@@ -652,7 +652,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MachineSends : GroundTerm
+    public partial class MachineSends : GroundTerm, PLink.Any, PLink.Data
     {
       public IArgType_MachineSends__0 _0
       {
@@ -714,7 +714,7 @@ namespace Microsoft.Pc.Domains
       }
     }
     
-    public partial class MapType : GroundTerm, IArgType_MachineDecl__1, IArgType_MachineProtoDecl__1, IArgType_InterfaceDecl__2, IArgType_MapType__0, IArgType_MapType__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_NmdTupTypeField__1, IArgType_TypeDef__1, IArgType_EventDecl__2, TypeExpr, IArgType_FunDecl__2, IArgType_FunProtoDecl__2
+    public partial class MapType : GroundTerm, IArgType_MachineDecl__1, IArgType_MachineProtoDecl__1, IArgType_InterfaceDecl__2, IArgType_MapType__0, IArgType_MapType__1, IArgType_SeqType__0, IArgType_TupType__0, IArgType_NmdTupTypeField__1, IArgType_TypeDef__1, IArgType_EventDecl__2, TypeExpr, IArgType_FunDecl__2, IArgType_FunProtoDecl__2, PLink.Any, PLink.Data
     {
       public IArgType_MapType__0 _0
       {

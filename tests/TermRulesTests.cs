@@ -53,4 +53,13 @@ public class TermRulesTests
         }
         Assert.True(checkedProperties > 100);
     }
+
+    [Theory]
+    [InlineData(typeof(P_Root), typeof(P_Root.P.Any), typeof(P_Root.P.Data))]
+    [InlineData(typeof(PLink_Root), typeof(PLink_Root.PLink.Any), typeof(PLink_Root.PLink.Data))]
+    public void EveryTermClassIsATermOfItsDomain(Type model, Type any, Type data)
+    {
+        foreach (var type in TermClasses(model))
+            Assert.True(any.IsAssignableFrom(type) && data.IsAssignableFrom(type), type.Name + " is not a term of its domain");
+    }
 }
