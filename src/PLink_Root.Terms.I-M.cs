@@ -14,7 +14,8 @@ namespace Microsoft.Pc.Domains
     {
       /// <summary>
       /// Positional alias of tl. Both write the same backing field, so setting one changes the
-      /// other. Position 0 has no "_0" property here and is reached only through hd or the indexer.
+      /// other. Position 0's "_0" property is in the other part of this class, in
+      /// PLink_Root.Terms.E-I.cs.
       /// </summary>
       public IArgType_IntegerList__1 _1
       {
