@@ -62,7 +62,7 @@ namespace Microsoft.Pc.Domains
       /// there is no fixed-width limit. A fresh IntegerList is therefore the one-element list [0],
       /// not an empty list.
       /// </summary>
-      private IArgType_IntegerList__0 _0_val = PLink_Root.MkNumeric(new Microsoft.Formula.Common.Rational(System.Numerics.BigInteger.Parse("0"), System.Numerics.BigInteger.Parse("1")));
+      private IArgType_IntegerList__0 _0_val = PLink_Root.MkNumeric(new Microsoft.Formula.Common.Rational(System.Numerics.BigInteger.Zero, System.Numerics.BigInteger.One));
       /// <summary>
       /// NIL in the tail position marks the end of the list. A fresh cell is a complete list of
       /// length one.

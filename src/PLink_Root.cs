@@ -101,7 +101,7 @@ namespace Microsoft.Pc.Domains
             /// The default bound is the exact rational 0/1, built from BigInteger parts, so an
             /// unset bound reads as zero.
             /// </summary>
-            private IArgType_AssertMaxInstances__0 _0_val = MkNumeric(new Rational(BigInteger.Parse("0"), BigInteger.Parse("1")));
+            private IArgType_AssertMaxInstances__0 _0_val = MkNumeric(new Rational(BigInteger.Zero, BigInteger.One));
 
             public IArgType_AssertMaxInstances__0 _0
             {
@@ -213,7 +213,7 @@ namespace Microsoft.Pc.Domains
             /// <summary>
             /// As in AssertMaxInstances, an unset bound defaults to the rational 0/1, i.e. zero.
             /// </summary>
-            private IArgType_AssumeMaxInstances__0 _0_val = MkNumeric(new Rational(BigInteger.Parse("0"), BigInteger.Parse("1")));
+            private IArgType_AssumeMaxInstances__0 _0_val = MkNumeric(new Rational(BigInteger.Zero, BigInteger.One));
 
             public IArgType_AssumeMaxInstances__0 _0
             {

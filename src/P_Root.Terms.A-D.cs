@@ -55,7 +55,7 @@ namespace Microsoft.Pc.Domains
             /// The argument defaults to the numeric value zero, written as the rational 0/1. A term
             /// built with the empty constructor carries this value until it is set.
             /// </summary>
-            private IArgType_AssertMaxInstances__0 _0_val = MkNumeric(new Rational(System.Numerics.BigInteger.Parse("0"), System.Numerics.BigInteger.Parse("1")));
+            private IArgType_AssertMaxInstances__0 _0_val = MkNumeric(new Rational(System.Numerics.BigInteger.Zero, System.Numerics.BigInteger.One));
         }
         /// <summary>
         /// Term with one argument, the instance bound. The same slot can be read as _0, as bound,
@@ -123,7 +123,7 @@ namespace Microsoft.Pc.Domains
             /// Defaults to the rational 0/1, which is zero, the same default used for the bound in
             /// AssertMaxInstances.
             /// </summary>
-            private IArgType_AssumeMaxInstances__0 _0_val = MkNumeric(new Rational(System.Numerics.BigInteger.Parse("0"), System.Numerics.BigInteger.Parse("1")));
+            private IArgType_AssumeMaxInstances__0 _0_val = MkNumeric(new Rational(System.Numerics.BigInteger.Zero, System.Numerics.BigInteger.One));
         }
         /// <summary>
         /// Type expression with one argument. It has a numbered property only, with no named alias.
