@@ -163,7 +163,6 @@ namespace Microsoft.Pc.Domains
             /// Original name: lhsMain
             /// This property can be get/set with an instance of type:
             ///     - IArgType_RefinementDecl__2
-            ///     - IArgType_RefinementDecl__2
             /// </summary>
             public IArgType_RefinementDecl__2 lhsMain { get { return Get(() => _2_val); } set { Set(() => { _2_val = value; }); } }
 
@@ -182,7 +181,6 @@ namespace Microsoft.Pc.Domains
             /// Original name: rhsMain
             /// This property can be get/set with an instance of type:
             ///     - IArgType_RefinementDecl__4
-            ///     - IArgType_RefinementDecl__2
             /// </summary>
             public IArgType_RefinementDecl__4 rhsMain { get { return Get(() => _4_val); } set { Set(() => { _4_val = value; }); } }
 
@@ -197,18 +195,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: id
             /// This property can be get/set with an instance of type:
             ///     - IArgType_RefinementDecl__5
-            ///     - IArgType_RefinementDecl__5
-            ///     - IArgType_RefinementDecl__5
-            ///     - IArgType_RefinementDecl__5
             /// </summary>
             public IArgType_RefinementDecl__5 _5 { get { return Get(() => _5_val); } set { Set(() => { _5_val = value; }); } }
             /// <summary>
             /// argument 5 of RefinementDecl
             /// Original name: id
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_RefinementDecl__5
-            ///     - IArgType_RefinementDecl__5
-            ///     - IArgType_RefinementDecl__5
             ///     - IArgType_RefinementDecl__5
             /// </summary>
             public IArgType_RefinementDecl__5 id { get { return Get(() => _5_val); } set { Set(() => { _5_val = value; }); } }
@@ -329,14 +321,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: main
             /// This property can be get/set with an instance of type:
             ///     - IArgType_TestDecl__2
-            ///     - IArgType_TestDecl__2
             /// </summary>
             public IArgType_TestDecl__2 _2 { get { return Get(() => _2_val); } set { Set(() => { _2_val = value; }); } }
             /// <summary>
             /// argument 2 of TestDecl
             /// Original name: main
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_TestDecl__2
             ///     - IArgType_TestDecl__2
             /// </summary>
             public IArgType_TestDecl__2 main { get { return Get(() => _2_val); } set { Set(() => { _2_val = value; }); } }
@@ -350,18 +340,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: id
             /// This property can be get/set with an instance of type:
             ///     - IArgType_TestDecl__3
-            ///     - IArgType_TestDecl__3
-            ///     - IArgType_TestDecl__3
-            ///     - IArgType_TestDecl__3
             /// </summary>
             public IArgType_TestDecl__3 _3 { get { return Get(() => _3_val); } set { Set(() => { _3_val = value; }); } }
             /// <summary>
             /// argument 3 of TestDecl
             /// Original name: id
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_TestDecl__3
-            ///     - IArgType_TestDecl__3
-            ///     - IArgType_TestDecl__3
             ///     - IArgType_TestDecl__3
             /// </summary>
             public IArgType_TestDecl__3 id { get { return Get(() => _3_val); } set { Set(() => { _3_val = value; }); } }
@@ -438,14 +422,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: hd
             /// This property can be get/set with an instance of type:
             ///     - IArgType_StringList__0
-            ///     - IArgType_StringList__0
             /// </summary>
             public IArgType_StringList__0 _0 { get { return Get(() => _0_val); } set { Set(() => { _0_val = value; }); } }
             /// <summary>
             /// argument 0 of StringList
             /// Original name: hd
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_StringList__0
             ///     - IArgType_StringList__0
             /// </summary>
             public IArgType_StringList__0 hd { get { return Get(() => _0_val); } set { Set(() => { _0_val = value; }); } }
@@ -557,38 +539,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: id
             /// This property can be get/set with an instance of type:
             ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
             /// </summary>
             public IArgType_SafeExpr__1 _1 { get { return Get(() => _1_val); } set { Set(() => { _1_val = value; }); } }
             /// <summary>
             /// argument 1 of SafeExpr
             /// Original name: id
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
-            ///     - IArgType_SafeExpr__1
             ///     - IArgType_SafeExpr__1
             /// </summary>
             public IArgType_SafeExpr__1 id { get { return Get(() => _1_val); } set { Set(() => { _1_val = value; }); } }
@@ -713,46 +669,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: id
             /// This property can be get/set with an instance of type:
             ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
             /// </summary>
             public IArgType_RenameExpr__3 _3 { get { return Get(() => _3_val); } set { Set(() => { _3_val = value; }); } }
             /// <summary>
             /// argument 3 of RenameExpr
             /// Original name: id
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
-            ///     - IArgType_RenameExpr__3
             ///     - IArgType_RenameExpr__3
             /// </summary>
             public IArgType_RenameExpr__3 id { get { return Get(() => _3_val); } set { Set(() => { _3_val = value; }); } }
@@ -1029,16 +951,12 @@ namespace Microsoft.Pc.Domains
             /// Original name: id
             /// This property can be get/set with an instance of type:
             ///     - IArgType_TypeDef__2
-            ///     - IArgType_TypeDef__2
-            ///     - IArgType_TypeDef__2
             /// </summary>
             public IArgType_TypeDef__2 _2 { get { return Get(() => _2_val); } set { Set(() => { _2_val = value; }); } }
             /// <summary>
             /// argument 2 of TypeDef
             /// Original name: id
             /// This property can be get/set with an instance of type:
-            ///     - IArgType_TypeDef__2
-            ///     - IArgType_TypeDef__2
             ///     - IArgType_TypeDef__2
             /// </summary>
             public IArgType_TypeDef__2 id { get { return Get(() => _2_val); } set { Set(() => { _2_val = value; }); } }

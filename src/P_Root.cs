@@ -1,6 +1,6 @@
 namespace Microsoft.Pc.Domains
 {
-    #region Imort Directives
+    #region Import Directives
 
     using System;
     using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace Microsoft.Pc.Domains
     /// </summary>
     public static partial class P_Root
     {
-        #region Constuctor Methods
+        #region Constructor Methods
         /// <summary>
         /// Maps a constructor name to a builder that takes the argument terms. The initializer adds
         /// no entries, so every lookup misses: indexing throws KeyNotFoundException, and
